@@ -1,0 +1,14 @@
+namespace MobileAppv1
+{
+    /// <summary>
+    /// Process-wide store for the user's last known position, shared by all pages.
+    /// </summary>
+    public static class MyPosition
+    {
+        static public double latitude;
+        /// <summary>
+        /// Holds longitude; the field name is used as spelled.
+        /// </summary>
+        static public double longitutude;
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Windows;
+using PhoneHost;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MobileAppv1.Tests
+{
+    /// <summary>
+    /// Each test has the stand-in servers with fresh data, empty shared state and a new App whose
+    /// frame shows the main page, as the phone starts it.
+    /// </summary>
+    public abstract class AppTest : IDisposable
+    {
+        readonly List<ServiceHost> hosts = Services.Program.Open();
+        protected readonly App app = new App();
+
+        protected AppTest()
+        {
+            DataClass.list.Clear();
+            DataClass.choosenCenterIndex = 0;
+            MyPosition.latitude = 36.0;
+            MyPosition.longitutude = 10.0;
+            app.RootFrame.Navigate(new Uri("/MainPage.xaml", UriKind.Relative));
+        }
+
+        public void Dispose()
+        {
+            foreach (ServiceHost host in hosts) host.Close();
+        }
+
+        protected object Page { get { return app.RootFrame.Content; } }
+
+        protected static void Tap(string text)
+        {
+            UIElement target = Program.Tappable(text);
+            Assert.True(target != null, "nothing to tap starts with " + text);
+            target.Tap();
+        }
+
+        /// <summary>The first element of type T on the screen that matches, once service answers have come.</summary>
+        protected static T Wait<T>(Func<T, bool> match) where T : class
+        {
+            return (T)Program.WaitFor(element => element is T && match((T)element));
+        }
+    }
+}

@@ -36,7 +36,7 @@ namespace MobileAppv1
         double longitude = MyPosition.longitutude;
         double latitude = MyPosition.latitude;
         /// <summary>
-        /// One polyline is reused for every route, and route points are appended to its Locations.
+        /// One polyline is reused for every route, and each route replaces its Locations.
         /// </summary>
         MapPolyline poly = new MapPolyline();//route
 
@@ -95,9 +95,9 @@ namespace MobileAppv1
         public void proxy_GetListCentersCompleted(object obj, GetListCentersCompletedEventArgs e)
         {
             Center center;
-            center = new Center();
             for (int i = 0; i < e.Result.Count; i++)//ajouter les center a centersList
             {
+                center = new Center();
                 center.name = e.Result[i].name;
                 center.latitude = e.Result[i].latitude;
                 center.longitude = e.Result[i].longitude;
@@ -180,18 +180,22 @@ namespace MobileAppv1
         }
 
         /// <summary>
-        /// Appends the route points to the shared polyline and puts it on the map. Any exception,
+        /// Replaces the shared polyline's points with the route's and puts it on the map once. Any exception,
         /// including a result with no route, is shown as a message.
         /// </summary>
         public void proxy_CalculateRouteCompleted(object obj, CalculateRouteCompletedEventArgs e)
         {
             try
             {
+                poly.Locations.Clear();
                 foreach (Microsoft.Phone.Controls.Maps.Platform.Location i in e.Result.Result.RoutePath.Points)
                 {
                     poly.Locations.Add(i);
                 }
-                map1.Children.Add(poly);
+                if (!map1.Children.Contains(poly))
+                {
+                    map1.Children.Add(poly);
+                }
             }
 
             catch (Exception ex)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows;
+using Microsoft.Phone.Controls.Maps;
 using PhoneHost;
 using Xunit;
 
@@ -39,6 +40,21 @@ namespace MobileAppv1.Tests
             UIElement target = Program.Tappable(text);
             Assert.True(target != null, "nothing to tap starts with " + text);
             target.Tap();
+        }
+
+        /// <summary>On the map page: searches and waits for the last pin.</summary>
+        protected static void Search()
+        {
+            Tap("search");
+            Assert.NotNull(Wait<Pushpin>(pin => pin.Content.Equals("Sfax Learning Center")));
+        }
+
+        /// <summary>On the map page, after a search: taps these centers' pins, checks and waits for the course list.</summary>
+        protected static void Check(params string[] centers)
+        {
+            foreach (string center in centers) Tap(center);
+            Tap("check");
+            Assert.NotNull(Wait<AvailabilityMatcherSaaS>(page => true));
         }
 
         /// <summary>The first element of type T on the screen that matches, once service answers have come.</summary>

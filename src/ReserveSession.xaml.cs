@@ -59,8 +59,9 @@ namespace MobileAppv1
         }
         public void proxy_ReserveCourseCompleted(object obj, ReserveCourseCompletedEventArgs e)
         {
-            // True means booked. Either way the app moves to a status page.
-            if (e.Result)
+            // True means booked. Either way the app moves to a status page, and a failed call shows
+            // the failure page.
+            if (e.Error == null && e.Result)
             {
                 this.NavigationService.Navigate(new System.Uri("/ReservationStatusOk.xaml", System.UriKind.Relative));
             }

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows;
 using Microsoft.Phone.Controls.Maps;
 using PhoneHost;
@@ -30,6 +33,12 @@ namespace MobileAppv1.Tests
 
         public void Dispose()
         {
+            StopServers();
+        }
+
+        /// <summary>The stand-in servers stop, as when the network is down.</summary>
+        protected void StopServers()
+        {
             foreach (ServiceHost host in hosts) host.Close();
         }
 
@@ -55,6 +64,25 @@ namespace MobileAppv1.Tests
             foreach (string center in centers) Tap(center);
             Tap("check");
             Assert.NotNull(Wait<AvailabilityMatcherSaaS>(page => true));
+        }
+
+        /// <summary>The messages shown while the action runs, waiting up to 10 s for as many as expected, since service answers arrive later.</summary>
+        protected static string[] Messages(int expected, Action action)
+        {
+            TextWriter screen = Console.Out;
+            StringWriter shown = new StringWriter();
+            Console.SetOut(shown);
+            string[] lines;
+            try
+            {
+                action();
+                for (Stopwatch clock = Stopwatch.StartNew(); (lines = shown.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)).Length < expected && clock.Elapsed.TotalSeconds < 10; Thread.Sleep(50)) { }
+            }
+            finally
+            {
+                Console.SetOut(screen);
+            }
+            return lines;
         }
 
         /// <summary>The first element of type T on the screen that matches, once service answers have come.</summary>

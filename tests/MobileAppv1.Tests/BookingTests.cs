@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Controls;
 using Microsoft.Phone.Controls.Maps;
@@ -45,19 +44,10 @@ namespace MobileAppv1.Tests
         public void AnEmptyFieldShowsAMessageAndStoresNothing()
         {
             Tap("my position");
-            TextWriter screen = Console.Out;
-            StringWriter shown = new StringWriter();
-            Console.SetOut(shown);
-            try
-            {
-                TypePosition(Assert.IsType<SetMyPosition>(Page), "35.5", "");
-            }
-            finally
-            {
-                Console.SetOut(screen);
-            }
 
-            Assert.StartsWith("[message] ", shown.ToString());
+            string[] shown = Messages(1, () => TypePosition(Assert.IsType<SetMyPosition>(Page), "35.5", ""));
+
+            Assert.StartsWith("[message] ", Assert.Single(shown));
             Assert.IsType<SetMyPosition>(Page);
             Assert.Equal(Tuple.Create(36.0, 10.0), Tuple.Create(MyPosition.latitude, MyPosition.longitutude));
         }
@@ -90,12 +80,16 @@ namespace MobileAppv1.Tests
         }
 
         [Fact]
-        public void BookingAFullSessionFails()
+        public void BookingFailsWhenTheSessionIsFullOrTheServersAreDown()
         {
             OpenSessionsOfCSharpBasics();
 
             Tap(fullSession);
+            Assert.NotNull(Wait<ReservationStatusFail>(page => true));
 
+            app.RootFrame.GoBack();
+            StopServers();
+            Tap(firstSession);
             Assert.NotNull(Wait<ReservationStatusFail>(page => true));
         }
     }

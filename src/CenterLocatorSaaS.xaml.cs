@@ -90,10 +90,15 @@ namespace MobileAppv1
 
         /// <summary>
         /// Copies the name and coordinates of each returned center into centersList, then draws the
-        /// pins.
+        /// pins. A failed call is shown as a message.
         /// </summary>
         public void proxy_GetListCentersCompleted(object obj, GetListCentersCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             Center center;
             for (int i = 0; i < e.Result.Count; i++)//ajouter les center a centersList
             {
@@ -267,6 +272,11 @@ namespace MobileAppv1
 
         public void proxy_GetListCentersDetailsCompleted(object obj, GetListCentersDetailsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Appends to the static list that the next pages read by index. Earlier entries are
             // kept.
             DataClass.Add(e.Result);

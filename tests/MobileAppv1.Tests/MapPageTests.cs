@@ -95,6 +95,21 @@ namespace MobileAppv1.Tests
         }
 
         [Fact]
+        public void AFailedSearchOrCheckShowsAMessage()
+        {
+            Search();
+            Tap("Tunis Training Center");
+            Assert.NotNull(Wait<MapPolyline>(line => line.Locations.Count > 0));
+            StopServers();
+
+            string[] shown = Messages(2, () => { Tap("check"); Tap("search"); });
+
+            Assert.Equal(2, shown.Length);
+            Assert.All(shown, line => Assert.StartsWith("[message] ", line));
+            Assert.IsType<CenterLocatorSaaS>(Page);
+        }
+
+        [Fact]
         public void ZoomAndModeButtonsChangeTheMap()
         {
             double zoom = map.ZoomLevel;

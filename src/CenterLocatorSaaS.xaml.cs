@@ -84,8 +84,8 @@ namespace MobileAppv1
             centersList = new List<MobileAppv1.ServiceReference1.Center>();
 
             // The call is asynchronous, and the list arrives in proxy_GetListCentersCompleted.
-            proxy.GetListCentersAsync("Tunisia", DateTime.Now);
             proxy.GetListCentersCompleted += new EventHandler<GetListCentersCompletedEventArgs>(proxy_GetListCentersCompleted);
+            proxy.GetListCentersAsync("Tunisia", DateTime.Now);
         }
 
         /// <summary>
@@ -174,9 +174,8 @@ namespace MobileAppv1
                     // The waypoint order sets the direction, from the user to the center.
                     request.Waypoints.Add(wayPoint);
                     request.Waypoints.Add(wayPoint2);
-                    proxyRoad.CalculateRouteAsync(request);
-
                     proxyRoad.CalculateRouteCompleted += new EventHandler<CalculateRouteCompletedEventArgs>(proxy_CalculateRouteCompleted);
+                    proxyRoad.CalculateRouteAsync(request);
 
                     // Only the first center with this name is used.
                     break;
@@ -266,8 +265,8 @@ namespace MobileAppv1
         private void check_Click(object sender, EventArgs e)
         {
             Service1Client proxy = new Service1Client();
-            proxy.GetListCentersDetailsAsync(centersChoosed);
             proxy.GetListCentersDetailsCompleted += new EventHandler<GetListCentersDetailsCompletedEventArgs>(proxy_GetListCentersDetailsCompleted);
+            proxy.GetListCentersDetailsAsync(centersChoosed);
         }
 
         public void proxy_GetListCentersDetailsCompleted(object obj, GetListCentersDetailsCompletedEventArgs e)

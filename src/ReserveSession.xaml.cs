@@ -53,9 +53,9 @@ namespace MobileAppv1
         {
             Button b = (Button)sender;
             Service1Client proxy = new Service1Client();
+            proxy.ReserveCourseCompleted += new EventHandler<ReserveCourseCompletedEventArgs>(proxy_ReserveCourseCompleted);
             // The booking is sent as three list positions: center, course and session.
             proxy.ReserveCourseAsync(DataClass.choosenCenterIndex, DataClass.choosenCourseIndex, int.Parse(b.Name));
-            proxy.ReserveCourseCompleted += new EventHandler<ReserveCourseCompletedEventArgs>(proxy_ReserveCourseCompleted);
         }
         public void proxy_ReserveCourseCompleted(object obj, ReserveCourseCompletedEventArgs e)
         {

@@ -39,7 +39,7 @@ namespace MobileAppv1.Tests
         /// <summary>The stand-in servers stop, as when the network is down.</summary>
         protected void StopServers()
         {
-            foreach (ServiceHost host in hosts) host.Close();
+            foreach (ServiceHost host in hosts) host.Abort();
         }
 
         protected object Page { get { return app.RootFrame.Content; } }

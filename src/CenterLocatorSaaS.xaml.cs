@@ -33,7 +33,7 @@ namespace MobileAppv1
         /// Read once when the page is built, so a position set later is seen only by a new page
         /// instance.
         /// </summary>
-        double longitude = MyPosition.longitutude;
+        double longitude = MyPosition.longitude;
         double latitude = MyPosition.latitude;
         /// <summary>
         /// One polyline is reused for every route, and each route replaces its Locations.

@@ -6,9 +6,6 @@ namespace MobileAppv1
     public static class MyPosition
     {
         static public double latitude;
-        /// <summary>
-        /// Holds longitude; the field name is used as spelled.
-        /// </summary>
-        static public double longitutude;
+        static public double longitude;
     }
 }

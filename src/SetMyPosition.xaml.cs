@@ -26,7 +26,7 @@ namespace MobileAppv1
                 return;
             }
             MyPosition.latitude = lat;
-            MyPosition.longitutude = lon;
+            MyPosition.longitude = lon;
             this.NavigationService.GoBack();
         }
     }

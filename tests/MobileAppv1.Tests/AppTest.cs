@@ -27,7 +27,7 @@ namespace MobileAppv1.Tests
             DataClass.list.Clear();
             DataClass.choosenCenterIndex = 0;
             MyPosition.latitude = 36.0;
-            MyPosition.longitutude = 10.0;
+            MyPosition.longitude = 10.0;
             app.RootFrame.Navigate(new Uri("/MainPage.xaml", UriKind.Relative));
         }
 

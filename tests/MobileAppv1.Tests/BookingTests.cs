@@ -49,7 +49,7 @@ namespace MobileAppv1.Tests
 
             Assert.StartsWith("[message] ", Assert.Single(shown));
             Assert.IsType<SetMyPosition>(Page);
-            Assert.Equal(Tuple.Create(36.0, 10.0), Tuple.Create(MyPosition.latitude, MyPosition.longitutude));
+            Assert.Equal(Tuple.Create(36.0, 10.0), Tuple.Create(MyPosition.latitude, MyPosition.longitude));
         }
 
         [Fact]

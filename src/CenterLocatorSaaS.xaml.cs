@@ -144,11 +144,9 @@ namespace MobileAppv1
                 Center center = centersList[i];
                 if (center.name == p.Content.ToString())
                 {
-                    double temp = 2;
                     // Straight-line distance in degrees, not km. A center 0.3 degrees north and
-                    // 0.4 degrees east shows "is 0.5 far away". Both Pow calls square, since temp
-                    // is 2.
-                    p.Content = p.Content + " is " + Math.Sqrt(Math.Pow((centersList[i].latitude - latitude), temp) + Math.Pow((centersList[i].longitude - longitude), 2)).ToString()+" far away";
+                    // 0.4 degrees east shows "is 0.5 far away".
+                    p.Content = p.Content + " is " + Math.Sqrt(Math.Pow((centersList[i].latitude - latitude), 2) + Math.Pow((centersList[i].longitude - longitude), 2)).ToString()+" far away";
                     // This name must match an endpoint in the client WCF configuration.
                     RouteServiceClient proxyRoad = new RouteServiceClient("BasicHttpBinding_IRouteService");
                     RouteRequest request = new RouteRequest();
@@ -214,7 +212,7 @@ namespace MobileAppv1
         private void pin_MouseLeave(object sender, MouseEventArgs e)
         {
             Pushpin p = (Pushpin)sender;
-            p.Content = p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is")).ToString();
+            p.Content = p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is"));
             // An empty point list means no route was drawn.
             if (poly.Locations.Count == 0)
             {
@@ -237,12 +235,12 @@ namespace MobileAppv1
             Pushpin p = (Pushpin)sender;
             // The stored name is the label before " is". This throws if pin_MouseEnter added no
             // suffix.
-            if (centersChoosed.Contains(p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is")).ToString()))
+            if (centersChoosed.Contains(p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is"))))
             {
                 p.Background = new SolidColorBrush(Colors.Red);
-                centersChoosed.Remove(p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is")).ToString());
+                centersChoosed.Remove(p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is")));
                 // Deselecting drops the distance text, while selecting keeps it.
-                p.Content = p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is")).ToString();
+                p.Content = p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is"));
             }
             else
             {
@@ -254,7 +252,7 @@ namespace MobileAppv1
                 }
                 else
                 {
-                    centersChoosed.Add(p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is")).ToString());
+                    centersChoosed.Add(p.Content.ToString().Substring(0, p.Content.ToString().IndexOf(" is")));
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace MobileAppv1
             }
             // The course description goes after the session buttons.
             TextBlock t = new TextBlock();
-            t.Text = t.Text = DataClass.list[DataClass.choosenCenterIndex].courses[DataClass.choosenCourseIndex].desciption;
+            t.Text = DataClass.list[DataClass.choosenCenterIndex].courses[DataClass.choosenCourseIndex].desciption;
             listbox.Items.Add(t);
         }
 
